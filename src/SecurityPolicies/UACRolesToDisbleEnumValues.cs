@@ -127,14 +127,14 @@ namespace VALNEVIK.Huxley.UI.Components.SecurityPolicies
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.Inventory, WindowCommandId.PrintAction);
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.CreditCard, WindowCommandId.PrintAction);
 
-            // CreditCard is absent from this DateAction group while every other purchase command
-            // includes it. A role therefore cannot disable Date on the credit card purchase form.
+            // Like every other purchase command, DateAction covers all four form types, CreditCard
+            // included.
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.Cash, WindowCommandId.DateAction);
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.Bill, WindowCommandId.DateAction);
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.Inventory, WindowCommandId.DateAction);
+            RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.CreditCard, WindowCommandId.DateAction);
 
-            // Refresh is registered for all four purchase form types, CreditCard included, unlike
-            // the DateAction group above.
+            // Refresh is registered for all four purchase form types, CreditCard included.
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.Cash, WindowCommandId.RefreshAction);
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.Bill, WindowCommandId.RefreshAction);
             RolesToDisableEnumValues.AddMapping(EnterPurchasesFormType.Inventory, WindowCommandId.RefreshAction);
