@@ -93,8 +93,8 @@ namespace VALNEVIK.Huxley.UI.Components.Mapping
       Mapping.UIView.AddMapping(API.Base.UIViewType.MultiCurrencyDialog, typeof(Currency.MultiCurrencyDialog));
       Mapping.UIView.AddMapping(API.Base.UIViewType.ForeignCurrencyExchange, typeof(Currency.ForeignCurrencyExchange));
       Mapping.UIView.AddMapping(API.Base.UIViewType.CurrencyCalculator, typeof(Currency.CurrencyCalculator), "CurrencyCalculator.Show");
-      Mapping.UIView.AddMapping(API.Base.UIViewType.AddOrEditaJob, typeof(Jobs.Jobs), "AddOrEditaJob.Show");
-      Mapping.UIView.AddMapping(API.Base.UIViewType.JobsList, typeof(Jobs.JobDetail), "JobsList.Show");
+      Mapping.UIView.AddMapping(API.Base.UIViewType.AddOrEditaJob, typeof(Jobs.JobDetail), "AddOrEditaJob.Show");
+      Mapping.UIView.AddMapping(API.Base.UIViewType.JobsList, typeof(Jobs.Jobs), "JobsList.Show");
       Mapping.UIView.AddMapping(API.Base.UIViewType.JobBudgetsbyAccount, typeof(Budgets.JobBudget), "JobBudgetsbyAccount.Show");
       Mapping.UIView.AddMapping(API.Base.UIViewType.LocationsList, typeof(Locations.Locations), "LocationsList.Show");
       Mapping.UIView.AddMapping(API.Base.UIViewType.LocationInformation, typeof(Locations.LocationDetail), "LocationInformation.Show");

@@ -1038,7 +1038,7 @@ namespace VALNEVIK.Huxley.UI.Components.Mapping
             UIViewControllerMapper.AddMapping(typeof(ESAPurchasesLinkedAcct), typeof(ESAPurchaseController));
             UIViewControllerMapper.AddMapping(typeof(ESAPurchasesSupplierCards), typeof(ESAPurchaseController));
             UIViewControllerMapper.AddMapping(typeof(ESAPurchasesHistoricalPurchases), typeof(ESAPurchaseController));
-            UIViewControllerMapper.AddMapping(typeof(Forms.EasySetupAssistants.Purchases.ESASalesConclusion), typeof(ESAPreferencesController));
+            UIViewControllerMapper.AddMapping(typeof(Forms.EasySetupAssistants.Purchases.ESASalesConclusion), typeof(ESAPurchaseController));
 
             #endregion
 

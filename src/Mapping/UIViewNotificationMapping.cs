@@ -323,13 +323,13 @@ namespace VALNEVIK.Huxley.UI.Components.Mapping
                 _uiViewUIViewTypeMappings.Add(new KeyValuePair<Type, UIViewType>(
                     typeof(ESASalesHistoricalSales), UIViewType.ListGridClosedInvoices));
                 _uiViewUIViewTypeMappings.Add(new KeyValuePair<Type, UIViewType>(
-                    typeof(ESAPurchasesSupplierCards), UIViewType.Customer));
+                    typeof(ESAPurchasesSupplierCards), UIViewType.Supplier));
                 _uiViewUIViewTypeMappings.Add(new KeyValuePair<Type, UIViewType>(
                     typeof(ESAPurchasesHistoricalPurchases), UIViewType.ESAPurchasesHistoricalPurchases));
                 _uiViewUIViewTypeMappings.Add(new KeyValuePair<Type, UIViewType>(
                     typeof(ESAPurchasesHistoricalPurchases), UIViewType.ListGridClosedBills));
                 _uiViewUIViewTypeMappings.Add(new KeyValuePair<Type, UIViewType>(
-                    typeof(ESAPayrollsEmpCardList), UIViewType.Customer));
+                    typeof(ESAPayrollsEmpCardList), UIViewType.Employee));
 
                 // Balances
                 _uiViewUIViewTypeMappings.Add(new KeyValuePair<Type, UIViewType>(

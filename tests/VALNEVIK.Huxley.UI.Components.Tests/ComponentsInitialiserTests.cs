@@ -7,6 +7,7 @@ using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.API.Enums;
 using VALNEVIK.Huxley.UI.Components;
 using VALNEVIK.Huxley.UI.Controllers.CashTransactions;
+using VALNEVIK.Huxley.UI.Controllers.EasySetupAssistants;
 using VALNEVIK.Huxley.UI.Controllers.Sales;
 using VALNEVIK.Huxley.UI.Enums.EnumType;
 using VALNEVIK.Huxley.UI.Forms.Accounts.CompanyDataAuditor;
@@ -45,6 +46,8 @@ namespace VALNEVIK.Huxley.UI.Components.Tests
             var taxCode = UIView.GetMapping(UIViewType.TaxCode);
             Assert.Equal(typeof(VALNEVIK.Huxley.UI.Forms.TaxCodes.TaxCode), taxCode.FormType);
             Assert.Equal("TaxCode.Show", taxCode.HelpTopic);
+            Assert.Equal(typeof(VALNEVIK.Huxley.UI.Forms.Jobs.Jobs), UIView.GetMapping(UIViewType.JobsList).FormType);
+            Assert.Equal(typeof(VALNEVIK.Huxley.UI.Forms.Jobs.JobDetail), UIView.GetMapping(UIViewType.AddOrEditaJob).FormType);
         }
 
         [Fact]
@@ -54,6 +57,8 @@ namespace VALNEVIK.Huxley.UI.Components.Tests
                 UIViewController.GetControllers(typeof(EnterSalesBase), EnterSalesFormType.Order));
             Assert.Equal(new[] { typeof(ReceiveRefundRecapController) },
                 UIViewController.GetControllers(typeof(RecapTransactions), typeof(UIReceiveRefundEvent)));
+            Assert.Equal(new[] { typeof(ESAPurchaseController) },
+                UIViewController.GetControllers(typeof(VALNEVIK.Huxley.UI.Forms.EasySetupAssistants.Purchases.ESASalesConclusion)));
         }
 
         [Fact]
