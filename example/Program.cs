@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using VALNEVIK.Huxley.UI.API.Base;
 using VALNEVIK.Huxley.UI.Components.DecoratorBehaviour;
 using VALNEVIK.Huxley.UI.Components.WorkingScreens;
@@ -31,7 +30,7 @@ namespace VALNEVIK.Huxley.UI.Components.Example
 
             foreach (var name in args)
             {
-                if (!Enum.GetNames(typeof(UIViewType)).Contains(name))
+                if (!Enum.IsDefined(typeof(UIViewType), name))
                 {
                     Console.WriteLine("{0}: no such view type", name);
                     continue;
