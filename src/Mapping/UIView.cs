@@ -22,7 +22,7 @@ namespace VALNEVIK.Huxley.UI.Components.Mapping
   using Identifiers = VALNEVIK.Huxley.UI.Forms.Identifiers;
   using RecurringTransaction = VALNEVIK.Huxley.UI.Forms.RecurringTransaction;
   using Welcome = VALNEVIK.Huxley.UI.Forms.Welcome;
-  using PauseScreen = VALNEVIK.Huxley.UI.Forms.LockScreen;
+  using LockScreen = VALNEVIK.Huxley.UI.Forms.LockScreen;
   using Users = VALNEVIK.Huxley.UI.Forms.Users;
   using Cards = VALNEVIK.Huxley.UI.Forms.Cards;
   using TimeBilling = VALNEVIK.Huxley.UI.Forms.TimeBilling;
@@ -201,7 +201,7 @@ namespace VALNEVIK.Huxley.UI.Components.Mapping
       Mapping.UIView.AddMapping(API.Base.UIViewType.RecurringTransactionScheduleList, typeof(RecurringTransaction.RecurringTransactionScheduleList), "RecurringTransactionScheduleList.Show");
       Mapping.UIView.AddMapping(API.Base.UIViewType.CreateCopy, typeof(RecurringTransaction.CreateCopy), "CreateCopy.Show");
       Mapping.UIView.AddMapping(API.Base.UIViewType.Welcome, typeof(Welcome.Welcome));
-      Mapping.UIView.AddMapping(API.Base.UIViewType.LockScreen, typeof(PauseScreen.LockScreen));
+      Mapping.UIView.AddMapping(API.Base.UIViewType.LockScreen, typeof(LockScreen.LockScreen));
       Mapping.UIView.AddMapping(API.Base.UIViewType.UserDetail, typeof(Users.UserDetail));
       Mapping.UIView.AddMapping(API.Base.UIViewType.UserLogin, typeof(Users.UserLogin));
       Mapping.UIView.AddMapping(API.Base.UIViewType.ChangePassword, typeof(Users.ChangePassword));
