@@ -65,7 +65,6 @@ namespace VALNEVIK.Huxley.UI.Components.Mapping
   using BusinessInsights = VALNEVIK.Huxley.UI.Forms.BusinessInsights;
   using Help = VALNEVIK.Huxley.UI.Forms.Help;
   using Timesheet = VALNEVIK.Huxley.UI.Forms.Timesheet;
-  using Users2 = VALNEVIK.Huxley.UI.Forms.Users;
   using Library = VALNEVIK.Huxley.UI.Forms.Library;
   using UIAssemblyLoad = VALNEVIK.Huxley.UI.Framework.UIAssemblyLoad;
 
@@ -465,11 +464,10 @@ namespace VALNEVIK.Huxley.UI.Components.Mapping
       Mapping.UIView.AddMapping(API.Base.UIViewType.ImportAssistProgressPanelView, typeof(MPSImportAssist.ImportAssistImportProgressPanel), "");
       Mapping.UIView.AddMapping(API.Base.UIViewType.TimesheetEntry, typeof(Timesheet.TimesheetEntry), "");
       Mapping.UIView.AddMapping(API.Base.UIViewType.TransitionExchangeRate, typeof(Currency.TransactionExchangeRate), string.Empty);
-      // Users2 and Users alias the same namespace.
-      Mapping.UIView.AddMapping(API.Base.UIViewType.UserAccess, typeof(Users2.UserAccess), true, "");
-      Mapping.UIView.AddMapping(API.Base.UIViewType.UACUserSelection, typeof(Users2.UAC.UACUserSelection), "");
-      Mapping.UIView.AddMapping(API.Base.UIViewType.ManageRoles, typeof(Users2.UAC.ManageRoles), "");
-      Mapping.UIView.AddMapping(API.Base.UIViewType.UserAssistant, typeof(Users2.OfflinePasswordForm), "");
+      Mapping.UIView.AddMapping(API.Base.UIViewType.UserAccess, typeof(Users.UserAccess), true, "");
+      Mapping.UIView.AddMapping(API.Base.UIViewType.UACUserSelection, typeof(Users.UAC.UACUserSelection), "");
+      Mapping.UIView.AddMapping(API.Base.UIViewType.ManageRoles, typeof(Users.UAC.ManageRoles), "");
+      Mapping.UIView.AddMapping(API.Base.UIViewType.UserAssistant, typeof(Users.OfflinePasswordForm), "");
       Mapping.UIView.AddMapping(API.Base.UIViewType.LibraryBrowser, typeof(Library.LibraryBrowser), "LibraryBrowser.Show");
       Mapping.UIView.AddMapping(API.Base.UIViewType.AddNetworkLibrary, typeof(Library.AddNetworkLibrary), "AddNetworkLibrary.Show");
       Mapping.UIView.AddMapping(API.Base.UIViewType.UploadLocalCompanyFile, typeof(Upload.UploadLocalCompanyFile), "");
